@@ -5,7 +5,7 @@ namespace CSharpLogger
 	using System.IO;
 	using System.Runtime.InteropServices;
 
-	using VisBuildSvr;
+	using VisBuildSvr.Interop;
 	//
 	//	VBPLogger.CSharp class .... 
 	//
@@ -110,6 +110,20 @@ namespace CSharpLogger
 		}
 
 		#region ILogger Members
+		public void Initialize(Builder Builder, Application appobj)
+		{
+			// keep the builder and app objects until Dispose
+			m_bld = Builder;
+			m_app = appobj;
+
+			// log each build through the builder's events
+			m_bld.BuildStarting += new BuildStartingEventHandler(Builder_BuildStarting);
+			m_bld.StepStarted += new StepStartedEventHandler(Builder_StepStarted);
+			m_bld.BuildMessage += new BuildMessageEventHandler(Builder_BuildMessage);
+			m_bld.StepDone += new StepDoneEventHandler(Builder_StepDone);
+			m_bld.BuildDone += new BuildDoneEventHandler(Builder_BuildDone);
+		}
+
 		public void Dispose()
 		{
 			// release the app and builder objects

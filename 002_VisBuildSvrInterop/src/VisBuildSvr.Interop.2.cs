@@ -3,6 +3,49 @@ namespace VisBuildSvr.Interop {
     using System.Runtime.InteropServices;
 
     /// <summary>
+    /// BuildCompletionStatusEnum represents the statuses with which a build can end
+    /// </summary>
+    [Guid("A5DD3F11-FFDD-4D36-BEC8-29683D52D372")]
+    public enum BuildCompletionStatusEnum {
+
+        /// <summary>
+        /// Every step of the build succeeded
+        /// </summary>
+        vbldBuildSucceeded = 0,
+
+        /// <summary>
+        /// At least one step of the build failed
+        /// </summary>
+        vbldBuildFailed = 1,
+    }
+
+    /// <summary>
+    /// LogLevelEnum contains the levels at which build messages are logged
+    /// </summary>
+    [Guid("5E8659AA-1076-4329-AFF3-990DBCDEE496")]
+    public enum LogLevelEnum {
+
+        /// <summary>
+        /// Normal messages, such as the output of a step
+        /// </summary>
+        vbldLogNormal = 0,
+    }
+
+    /// <summary>
+    /// MacroFilterEnum contains the criteria by which macros can be filtered
+    /// </summary>
+    [Guid("23B12CB1-1D9F-4884-935C-46AF63A14B72")]
+    public enum MacroFilterEnum {
+    }
+
+    /// <summary>
+    /// MacroTypeEnum contains the kinds of macros and macro collections
+    /// </summary>
+    [Guid("96BCF359-D53D-49AA-A65A-1B3E35292C18")]
+    public enum MacroTypeEnum {
+    }
+
+    /// <summary>
     /// ModificationTypeEnum contains a list of project modification types
     /// </summary>
     [Guid("595BBD04-A6D8-4B46-A1F0-FD9C44EBFF28")]

@@ -1,6 +1,90 @@
 namespace VisBuildSvr.Interop {
     using System;
     using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// The server's application object, handed to each logger in ILogger.Initialize. It gives the
+    /// project being built and the macros that the build sees.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("E5F4959C-200D-4BAD-96D4-0AAB401FD34C")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
+    public interface Application {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743808)]
+        IProject Project {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743808)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        /// <summary>
+        /// Looks a macro up by name and returns null, not an error, when there is no such macro.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743809)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        IMacro FindMacro([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
+        
+        /// <summary>
+        /// Returns str with each macro reference (%NAME%) replaced by the macro's value.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743810)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string ExpandMacrosAndScript([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string str);
+    }
+    
+    /// <summary>
+    /// The server's builder, handed to each logger in ILogger.Initialize and to each custom action
+    /// in ICustomAction.BuildStep. During a build it raises BuildStarting, then for each step
+    /// StepStarted, any number of BuildMessage and StepDone, and BuildDone at the end. Each event
+    /// has a delegate type of its own.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("C7F18EE6-A3DB-4FB8-92A3-CB45E076EA7F")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
+    public interface Builder {
+        
+        event BuildStartingEventHandler BuildStarting;
+        
+        event StepStartedEventHandler StepStarted;
+        
+        /// <summary>
+        /// A message of the build, such as a line of a step's output with its line end.
+        /// </summary>
+        event BuildMessageEventHandler BuildMessage;
+        
+        event StepDoneEventHandler StepDone;
+        
+        event BuildDoneEventHandler BuildDone;
+    }
+    
+    /// <summary>
+    /// Handler of Builder.BuildStarting, raised before the first step of a build.
+    /// </summary>
+    public delegate void BuildStartingEventHandler();
+    
+    /// <summary>
+    /// Handler of Builder.StepStarted, raised when a step begins.
+    /// </summary>
+    public delegate void StepStartedEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IStep step);
+    
+    /// <summary>
+    /// Handler of Builder.BuildMessage; msg is passed as a BSTR.
+    /// </summary>
+    public delegate void BuildMessageEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string msg, [System.Runtime.InteropServices.InAttribute()] LogLevelEnum level);
+    
+    /// <summary>
+    /// Handler of Builder.StepDone, raised when a step ends, with its BuildStatus set.
+    /// </summary>
+    public delegate void StepDoneEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IStep step);
+    
+    /// <summary>
+    /// Handler of Builder.BuildDone, raised after the last step with the build's status.
+    /// </summary>
+    public delegate void BuildDoneEventHandler([System.Runtime.InteropServices.InAttribute()] BuildCompletionStatusEnum Status);
     
     /// <summary>
     /// Contract for a custom build step that the server calls. Implementations receive the running
@@ -314,5 +398,76 @@ namespace VisBuildSvr.Interop {
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610743822)]
         void InsertXML([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string xmlstr, [System.Runtime.InteropServices.InAttribute()] bool overrideCat = false, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string cat = "");
+    }
+    
+    /// <summary>
+    /// The project that the server builds.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("3E92B510-9A85-4738-A014-04443DF7F9C9")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
+    public interface IProject {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743808)]
+        string Name {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743808)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+    }
+    
+    /// <summary>
+    /// A step of a build, as the builder's step events and ICustomAction.BuildStep pass it.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("7DD56098-65C6-40E5-9F04-C0B871850EE0")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
+    public interface IStep {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743808)]
+        string Name {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743808)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1610743809)]
+        string Action {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743809)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+        
+        /// <summary>
+        /// The status of the step; StepDone passes the step with the status it ended with.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1610743810)]
+        StepStatusEnum BuildStatus {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743810)]
+            get;
+        }
+    }
+    
+    /// <summary>
+    /// Coclass interface of TextLoggerClass. It adds nothing to ILogger and carries ILogger's Guid,
+    /// so a cast of the server's text logger to TextLogger asks it for ILogger.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("1979475F-33D4-4367-B5AA-6AED82D14521")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(TextLoggerClass))]
+    public interface TextLogger : ILogger {
+    }
+    
+    /// <summary>
+    /// Coclass interface of XMLLoggerClass, in the same way as TextLogger.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("1979475F-33D4-4367-B5AA-6AED82D14521")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(XMLLoggerClass))]
+    public interface XMLLogger : ILogger {
     }
 }
