@@ -87,8 +87,8 @@ namespace CSharpLogger
 			if (m_doc != null)
 			{
 				// Messages are appended to the output element of the step that is currently open,
-				// so text from several calls accumulates in one node.
-				XmlNode outputNode = GetElement(m_stepElem, "output");
+				// or of the build when no step is, so text from several calls accumulates in one node.
+				XmlNode outputNode = GetElement(m_stepElem ?? m_bldElem, "output");
 				outputNode.InnerText = outputNode.InnerText + msg;
 			}
 		}

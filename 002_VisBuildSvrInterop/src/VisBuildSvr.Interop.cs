@@ -39,8 +39,8 @@ namespace VisBuildSvr.Interop {
     /// <summary>
     /// The server's builder, handed to each logger in ILogger.Initialize and to each custom action
     /// in ICustomAction.BuildStep. During a build it raises BuildStarting, then for each step
-    /// StepStarted, any number of BuildMessage and StepDone, and BuildDone at the end. Each event
-    /// has a delegate type of its own.
+    /// StepStarted, any number of BuildMessage and StepDone, and BuildDone at the end; a BuildMessage
+    /// may also come before or between steps. Each event has a delegate type of its own.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("C7F18EE6-A3DB-4FB8-92A3-CB45E076EA7F")]

@@ -5,6 +5,7 @@ namespace CSharpLogger.Tests
 	using System.Linq;
 	using System.Xml;
 
+	using VisBuildSvr.Interop;
 	using Xunit;
 
 	//
@@ -55,6 +56,20 @@ namespace CSharpLogger.Tests
 		}
 
 		[Fact]
+		public void MessagesOutsideAStepAreLoggedWithTheBuild()
+		{
+			MessageBuilder builder = new MessageBuilder();
+			new Test().Initialize(builder, new BuildServer.ServerApplication("MyProject"));
+
+			builder.Build();
+
+			XmlNode build = LoadLog().SelectSingleNode("/log/build");
+			Assert.Equal("before\nafter\n", build["output"].InnerText);
+			Assert.Null(build["step"]["output"]);
+			Assert.Equal("vbldBuildSucceeded", build["buildstatus"].InnerText);
+		}
+
+		[Fact]
 		public void EachBuildIsAppendedToTheExistingLog()
 		{
 			BuildServer.Program.Main(new[] { "First", "Compile=true" });
@@ -73,6 +88,29 @@ namespace CSharpLogger.Tests
 			BuildServer.Program.Main(new[] { "MyProject", "Compile=true" });
 
 			Assert.Empty(Directory.GetFiles(m_dir));
+		}
+
+		// A builder that sends messages before and after its one step, which the stand-in's steps
+		// never do.
+		private class MessageBuilder : Builder
+		{
+			public event BuildStartingEventHandler BuildStarting;
+			public event StepStartedEventHandler StepStarted;
+			public event BuildMessageEventHandler BuildMessage;
+			public event StepDoneEventHandler StepDone;
+			public event BuildDoneEventHandler BuildDone;
+
+			public void Build()
+			{
+				BuildServer.ServerStep step = new BuildServer.ServerStep("Compile", "true");
+				BuildStarting();
+				BuildMessage("before\n", LogLevelEnum.vbldLogNormal);
+				StepStarted(step);
+				step.BuildStatus = StepStatusEnum.vbldStepStatSucceeded;
+				StepDone(step);
+				BuildMessage("after\n", LogLevelEnum.vbldLogNormal);
+				BuildDone(BuildCompletionStatusEnum.vbldBuildSucceeded);
+			}
 		}
 	}
 }
