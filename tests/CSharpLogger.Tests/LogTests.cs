@@ -9,8 +9,9 @@ namespace CSharpLogger.Tests
 	using Xunit;
 
 	//
-	//	Each test runs builds through the stand-in server's start, as the README's command does,
-	//	with LOGFILE naming a file in a folder of its own.
+	//	Each test runs builds through the stand-in server's start, as the README's command does, or
+	//	through a builder of its own for what the stand-in never sends, with LOGFILE naming a file
+	//	in a folder of its own.
 	//
 	public class LogTests : IDisposable
 	{
