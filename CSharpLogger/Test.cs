@@ -98,8 +98,7 @@ namespace CSharpLogger
 			if (m_doc != null)
 			{
 				//append the build status
-				XmlNode status = GetElement(m_bldElem, "buildstatus");
-				status.InnerText = Status.ToString();
+				GetElement(m_bldElem, "buildstatus").InnerText = Status.ToString();
 					
 				//save the doc
 				m_doc.Save(GetLogFilename());
