@@ -151,9 +151,9 @@ namespace CSharpLogger
 		private XmlNode GetElement(XmlNode node, string elemName)
 		{
 			// find or create an element
-			XmlNode output = node.SelectSingleNode(elemName);
-			if (output != null)
-				return output;
+			XmlNode child = node.SelectSingleNode(elemName);
+			if (child != null)
+				return child;
 			else
 				return node.AppendChild(node.OwnerDocument.CreateElement(elemName));
 		}
